@@ -159,13 +159,18 @@ namespace UsaTest_DotNET
                 "すべての道は大吉に通ず です", "E=mc大吉 です", "ナマステ大吉 です", "pow(大吉, 8) です",
                 "生命、宇宙、そして万物についての究極の疑問の答えは大吉 です",
             };
+            // 10通りの余りがすべて出るまで引く
+            HashSet<int> remainders = new HashSet<int>();
             using (Form1 form = Open())
-            {
-                string[] box = Boxes(() => Click(form, "RandomNumberButton")).Single().Split('|');
-                int number = int.Parse(box[0].Substring("おみくじ: 数値は".Length));
-                Assert.InRange(number, 1, 99);
-                Assert.Equal(lines[number % 10], box[1].Split(new[] { Environment.NewLine }, StringSplitOptions.None)[2]);
-            }
+                for (int i = 0; i < 300 && remainders.Count < 10; i++)
+                {
+                    string[] box = Boxes(() => Click(form, "RandomNumberButton")).Single().Split('|');
+                    int number = int.Parse(box[0].Substring("おみくじ: 数値は".Length));
+                    Assert.InRange(number, 1, 99);
+                    Assert.Equal(lines[number % 10], box[1].Split(new[] { Environment.NewLine }, StringSplitOptions.None)[2]);
+                    remainders.Add(number % 10);
+                }
+            Assert.Equal(10, remainders.Count);
         }
 
         [Fact]
