@@ -270,7 +270,7 @@ namespace UsaTest_DotNET
                 // NekoDisIL.exeを起動し、この実行ファイルのパスを引数に渡す
                 Process.Start(
                     Path.Combine(Application.StartupPath, "NekoDisIL.exe"),
-                    CurrentFilePath);
+                    "\"" + CurrentFilePath + "\"");
             }
             catch (Exception ex)
             {

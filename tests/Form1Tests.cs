@@ -185,19 +185,31 @@ namespace UsaTest_DotNET
         }
 
         [Theory]
-        [InlineData("NekoDisILButton", "NekoDisIL")]
-        [InlineData("HekisaNyanButton", "HekisaNyan")]
-        public void ToolButtons_StartToolOnProgramsOwnFile(string button, string tool)
+        [InlineData("NekoDisILButton", "NekoDisIL", "")]
+        [InlineData("HekisaNyanButton", "HekisaNyan", "")]
+        [InlineData("NekoDisILButton", "NekoDisIL", "with space")]
+        [InlineData("HekisaNyanButton", "HekisaNyan", "with space")]
+        public void ToolButtons_StartToolOnProgramsOwnFile(string button, string tool, string folder)
         {
             // テストでは Application.StartupPath がテストホストの場所なので、ビルドが本体の横に置いた代替ツールをそこへ写す
             string program = typeof(Form1).Assembly.Location;
             string exe = Path.Combine(Application.StartupPath, tool + ".exe");
             string log = Path.ChangeExtension(exe, ".log");
+            string copy = Path.Combine(Path.GetTempPath(), folder);
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, tool + ".exe"), exe, true);
             try
             {
-                using (Form1 form = Open())
+                // フォルダ名があれば、空白を含むそのフォルダへ本体を写して読み込む
+                if (folder != "")
+                {
+                    Directory.CreateDirectory(copy);
+                    File.Copy(program, program = Path.Combine(copy, "Program.exe"), true);
+                }
+                using (Form form = (Form)Activator.CreateInstance(Assembly.LoadFile(program).GetType(typeof(Form1).FullName)))
+                {
+                    form.Show();
                     Assert.Empty(Boxes(() => Click(form, button)));
+                }
                 Stopwatch waited = Stopwatch.StartNew();
                 while (!File.Exists(log) && waited.ElapsedMilliseconds < 20000)
                     Thread.Sleep(100);
@@ -207,6 +219,7 @@ namespace UsaTest_DotNET
             {
                 File.Delete(exe);
                 File.Delete(log);
+                if (folder != "") Directory.Delete(copy, true);
             }
         }
 
